@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace 地雷探知ゲーム
+{
+    public partial class Form1 : Form
+    {
+        const int CellSize = 24;
+        internal Config config = new Config();
+        Random random = new Random();
+        Image closedImage, openImage, flagImage, mineImage;
+        internal int cols, rows;
+        internal bool[,] mine, open, flag;
+        /// <summary>
+        /// 0 = プレイ中、1 = クリア、2 = 失敗
+        /// </summary>
+        internal int state;
+
+        public Form1()
+        {
+            InitializeComponent();
+            closedImage = Image.FromFile(config.Skin + "closed.png");
+            openImage = Image.FromFile(config.Skin + "open.png");
+            flagImage = Image.FromFile(config.Skin + "flag.png");
+            mineImage = Image.FromFile(config.Skin + "mine.png");
+            ApplyConfig();
+            NewGame();
+        }
+
+        /// <summary>
+        /// 現在のレベルの盤面を作り、地雷をランダムに置きます。
+        /// </summary>
+        internal void NewGame()
+        {
+            cols = rows = config.Level == 0 ? 9 : 16;
+            int mines = config.Level == 0 ? 10 : 40;
+            mine = new bool[cols, rows];
+            open = new bool[cols, rows];
+            flag = new bool[cols, rows];
+            while (mines > 0)
+            {
+                int x = random.Next(cols), y = random.Next(rows);
+                if (!mine[x, y])
+                {
+                    mine[x, y] = true;
+                    mines--;
+                }
+            }
+            state = 0;
+            Text = "地雷探知ゲーム";
+            ClientSize = new Size(cols * CellSize, rows * CellSize + menuStrip1.Height);
+            pictureBox1.Invalidate();
+        }
+
+        /// <summary>
+        /// Config の内容をメニューのチェックに映します。
+        /// </summary>
+        void ApplyConfig()
+        {
+            初級ToolStripMenuItem.Checked = config.Level == 0;
+            上級ToolStripMenuItem.Checked = config.Level == 1;
+            pictureBox1.Invalidate();
+        }
+
+        IEnumerable<Point> Around(int x, int y)
+        {
+            for (int i = Math.Max(x - 1, 0); i <= Math.Min(x + 1, cols - 1); i++)
+                for (int j = Math.Max(y - 1, 0); j <= Math.Min(y + 1, rows - 1); j++)
+                    if (i != x || j != y)
+                        yield return new Point(i, j);
+        }
+
+        int MinesAround(int x, int y)
+        {
+            return Around(x, y).Count(p => mine[p.X, p.Y]);
+        }
+
+        /// <summary>
+        /// 閉じたマスを開きます。地雷なら失敗、地雷のないマスがすべて開けばクリアです。
+        /// </summary>
+        internal void OpenCell(int x, int y)
+        {
+            if (state != 0 || open[x, y] || flag[x, y])
+                return;
+            if (mine[x, y])
+            {
+                state = 2;
+                Text = "地雷探知ゲーム - 失敗";
+            }
+            else
+            {
+                Reveal(x, y);
+                bool cleared = true;
+                for (int i = 0; i < cols; i++)
+                    for (int j = 0; j < rows; j++)
+                        if (!mine[i, j] && !open[i, j])
+                            cleared = false;
+                if (cleared)
+                {
+                    state = 1;
+                    Text = "地雷探知ゲーム - クリア";
+                }
+            }
+            pictureBox1.Invalidate();
+        }
+
+        /// <summary>
+        /// マスを開き、周りに地雷がなければ周りも開きます。
+        /// </summary>
+        void Reveal(int x, int y)
+        {
+            if (open[x, y] || flag[x, y])
+                return;
+            open[x, y] = true;
+            if (MinesAround(x, y) == 0)
+                foreach (Point p in Around(x, y))
+                    Reveal(p.X, p.Y);
+        }
+
+        internal void ToggleFlag(int x, int y)
+        {
+            if (state != 0 || open[x, y])
+                return;
+            flag[x, y] = !flag[x, y];
+            pictureBox1.Invalidate();
+        }
+
+        private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+            int x = e.X / CellSize, y = e.Y / CellSize;
+            if (e.Button == MouseButtons.Left)
+                OpenCell(x, y);
+            else if (e.Button == MouseButtons.Right)
+                ToggleFlag(x, y);
+        }
+
+        private void pictureBox1_Paint(object sender, PaintEventArgs e)
+        {
+            for (int x = 0; x < cols; x++)
+                for (int y = 0; y < rows; y++)
+                {
+                    Rectangle r = new Rectangle(x * CellSize, y * CellSize, CellSize, CellSize);
+                    if (open[x, y])
+                    {
+                        e.Graphics.DrawImage(openImage, r);
+                        int n = MinesAround(x, y);
+                        if (n > 0)
+                            TextRenderer.DrawText(e.Graphics, n.ToString(), Font, r, Color.Blue, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    }
+                    else if (state == 2 && mine[x, y])
+                        e.Graphics.DrawImage(mineImage, r);
+                    else
+                    {
+                        e.Graphics.DrawImage(flag[x, y] ? flagImage : closedImage, r);
+                        if (config.DEffect)
+                            ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.Raised);
+                    }
+                }
+        }
+
+        private void 新しいゲームToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            NewGame();
+        }
+
+        private void 初級ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            config.Level = 0;
+            ApplyConfig();
+            NewGame();
+        }
+
+        private void 上級ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            config.Level = 1;
+            ApplyConfig();
+            NewGame();
+        }
+
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
