@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace 地雷探知ゲーム
@@ -10,6 +11,7 @@ namespace 地雷探知ゲーム
     {
         const int CellSize = 24;
         internal Config config = new Config();
+        IniFile ini = new IniFile("./config.ini");
         Random random = new Random();
         Image closedImage, openImage, flagImage, mineImage;
         internal int cols, rows;
@@ -22,6 +24,7 @@ namespace 地雷探知ゲーム
         public Form1()
         {
             InitializeComponent();
+            LoadConfig();
             closedImage = Image.FromFile(config.Skin + "closed.png");
             openImage = Image.FromFile(config.Skin + "open.png");
             flagImage = Image.FromFile(config.Skin + "flag.png");
@@ -56,12 +59,51 @@ namespace 地雷探知ゲーム
         }
 
         /// <summary>
+        /// config.ini から Config を読み込みます。値のない項目は既定値のままです。
+        /// </summary>
+        void LoadConfig()
+        {
+            foreach (FieldInfo field in typeof(Config).GetFields())
+                if (field.FieldType == typeof(long[]))
+                {
+                    long[] table = (long[])field.GetValue(config);
+                    for (int i = 0; i < table.Length; i++)
+                    {
+                        string value = ini.IniReadValue(field.Name, i.ToString());
+                        if (value != "")
+                            table[i] = long.Parse(value);
+                    }
+                }
+                else
+                {
+                    string value = ini.IniReadValue("Config", field.Name);
+                    if (value != "")
+                        field.SetValue(config, Convert.ChangeType(value, field.FieldType));
+                }
+        }
+
+        /// <summary>
+        /// 設定を config.ini の Config セクションに書き込みます。
+        /// </summary>
+        void SaveConfig()
+        {
+            foreach (FieldInfo field in typeof(Config).GetFields())
+                if (field.FieldType != typeof(long[]))
+                    ini.IniWriteValue("Config", field.Name, field.GetValue(config).ToString());
+        }
+
+        /// <summary>
         /// Config の内容をメニューのチェックに映します。
         /// </summary>
         void ApplyConfig()
         {
             初級ToolStripMenuItem.Checked = config.Level == 0;
             上級ToolStripMenuItem.Checked = config.Level == 1;
+            効果音ToolStripMenuItem.Checked = config.PlaySE;
+            ボイスToolStripMenuItem.Checked = config.PlayVoice;
+            表示効果ToolStripMenuItem.Checked = config.DEffect;
+            自動保存ToolStripMenuItem.Checked = config.SaveAuto;
+            プレイデータ保存ToolStripMenuItem.Checked = config.SavePlayData;
             pictureBox1.Invalidate();
         }
 
@@ -183,6 +225,27 @@ namespace 地雷探知ゲーム
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void 設定項目_Click(object sender, EventArgs e)
+        {
+            config.PlaySE = 効果音ToolStripMenuItem.Checked;
+            config.PlayVoice = ボイスToolStripMenuItem.Checked;
+            config.DEffect = 表示効果ToolStripMenuItem.Checked;
+            config.SaveAuto = 自動保存ToolStripMenuItem.Checked;
+            config.SavePlayData = プレイデータ保存ToolStripMenuItem.Checked;
+            pictureBox1.Invalidate();
+        }
+
+        private void 設定を保存ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveConfig();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (config.SaveAuto)
+                SaveConfig();
         }
     }
 }

@@ -1,11 +1,34 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace 地雷探知ゲーム.Tests
 {
-    public class Form1Tests
+    /// <summary>
+    /// Each test runs in a folder of its own, whose config.ini points at the skin beside the tests.
+    /// </summary>
+    public class Form1Tests : IDisposable
     {
+        readonly string home = Environment.CurrentDirectory;
+
+        public Form1Tests()
+        {
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            new IniFile("./config.ini").IniWriteValue("Config", "Skin", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "skin/default/"));
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = home;
+        }
+
+        static ToolStripMenuItem Item(Form1 form, string name)
+        {
+            return (ToolStripMenuItem)typeof(Form1).GetField(name + "ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         /// <summary>
         /// A 9×9 board whose column x = 2 is all mines: a region of two columns left of it, six right.
         /// </summary>
@@ -42,6 +65,39 @@ namespace 地雷探知ゲーム.Tests
             Assert.Equal("地雷探知ゲーム - 失敗", form.Text);
             form.OpenCell(8, 8);
             Assert.False(form.open[8, 8]);
+        }
+    
+        [Fact]
+        public void IniFileWritesReplacesAndReadsThroughTheStub()
+        {
+            IniFile ini = new IniFile("./test.ini");
+            Assert.Equal("", ini.IniReadValue("A", "x"));
+            ini.IniWriteValue("A", "x", "1");
+            ini.IniWriteValue("B", "x", "2");
+            ini.IniWriteValue("a", "X", "3");
+            ini.IniWriteValue("A", "y", "4");
+            Assert.Equal("3", ini.IniReadValue("A", "x"));
+            Assert.Equal("2", ini.IniReadValue("b", "X"));
+            Assert.Equal("", ini.IniReadValue("B", "y"));
+            Assert.Equal("[A]\nX=3\ny=4\n[B]\nx=2\n", File.ReadAllText("test.ini"));
+        }
+
+        [Fact]
+        public void SettingsChangedFromTheMenuAreSavedAndLoadedByTheNextStart()
+        {
+            Form1 form = new Form1();
+            Item(form, "効果音").PerformClick();
+            Item(form, "設定を保存").PerformClick();
+            form = new Form1();
+            Assert.False(form.config.PlaySE);
+            Assert.False(Item(form, "効果音").Checked);
+            Item(form, "ボイス").PerformClick();
+            Item(form, "自動保存").PerformClick();
+            form.Show();
+            form.Close();
+            form = new Form1();
+            Assert.False(form.config.PlayVoice);
+            Assert.True(form.config.SaveAuto);
         }
     }
 }
