@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Media;
 using System.Reflection;
 using System.Windows.Forms;
+using 地雷探知ゲーム.Properties;
 
 namespace 地雷探知ゲーム
 {
@@ -55,6 +58,7 @@ namespace 地雷探知ゲーム
             state = 0;
             Text = "地雷探知ゲーム";
             ClientSize = new Size(cols * CellSize, rows * CellSize + menuStrip1.Height);
+            PlayVoice(1, 17);
             pictureBox1.Invalidate();
         }
 
@@ -107,6 +111,20 @@ namespace 地雷探知ゲーム
             pictureBox1.Invalidate();
         }
 
+        void Play(byte[] sound)
+        {
+            new SoundPlayer(new MemoryStream(sound)).Play();
+        }
+
+        /// <summary>
+        /// ボイスが有効なら、ai{first}～ai{last} のうち一つをランダムに鳴らします。
+        /// </summary>
+        void PlayVoice(int first, int last)
+        {
+            if (config.PlayVoice)
+                Play((byte[])Resources.ResourceManager.GetObject("ai" + random.Next(first, last + 1).ToString("00"), Resources.Culture));
+        }
+
         IEnumerable<Point> Around(int x, int y)
         {
             for (int i = Math.Max(x - 1, 0); i <= Math.Min(x + 1, cols - 1); i++)
@@ -127,10 +145,13 @@ namespace 地雷探知ゲーム
         {
             if (state != 0 || open[x, y] || flag[x, y])
                 return;
+            if (config.PlaySE)
+                Play(Resources.s00);
             if (mine[x, y])
             {
                 state = 2;
                 Text = "地雷探知ゲーム - 失敗";
+                PlayVoice(40, 66);
             }
             else
             {
@@ -144,6 +165,7 @@ namespace 地雷探知ゲーム
                 {
                     state = 1;
                     Text = "地雷探知ゲーム - クリア";
+                    PlayVoice(70, 82);
                 }
             }
             pictureBox1.Invalidate();

@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using 地雷探知ゲーム.Properties;
 
 namespace 地雷探知ゲーム.Tests
 {
@@ -41,6 +42,9 @@ namespace 地雷探知ゲーム.Tests
             return form;
         }
 
+        /// <summary>
+        /// With the default settings, sound effect and voice on, this plays each event's sounds too.
+        /// </summary>
         [Fact]
         public void APlayerOpensRegionsAndWinsOrLoses()
         {
@@ -67,6 +71,14 @@ namespace 地雷探知ゲーム.Tests
             Assert.False(form.open[8, 8]);
         }
     
+        [Fact]
+        public void EverySoundTheGamePlaysIsInTheResources()
+        {
+            foreach (PropertyInfo sound in typeof(Resources).GetProperties(BindingFlags.NonPublic | BindingFlags.Static))
+                if (sound.PropertyType == typeof(byte[]))
+                    Assert.Equal("RIFF", System.Text.Encoding.ASCII.GetString((byte[])sound.GetValue(null), 0, 4));
+        }
+
         [Fact]
         public void IniFileWritesReplacesAndReadsThroughTheStub()
         {
