@@ -23,6 +23,7 @@ namespace 地雷探知ゲーム
         /// 0 = プレイ中、1 = クリア、2 = 失敗
         /// </summary>
         internal int state;
+        DateTime startTime;
 
         public Form1()
         {
@@ -56,6 +57,7 @@ namespace 地雷探知ゲーム
                 }
             }
             state = 0;
+            startTime = DateTime.Now;
             Text = "地雷探知ゲーム";
             ClientSize = new Size(cols * CellSize, rows * CellSize + menuStrip1.Height);
             PlayVoice(1, 17);
@@ -164,11 +166,39 @@ namespace 地雷探知ゲーム
                 if (cleared)
                 {
                     state = 1;
-                    Text = "地雷探知ゲーム - クリア";
+                    long score = 100000 / ((long)(DateTime.Now - startTime).TotalSeconds + 1);
+                    Text = "地雷探知ゲーム - クリア " + score + "点";
+                    AddScore(score);
                     PlayVoice(70, 82);
                 }
             }
             pictureBox1.Invalidate();
+        }
+
+        /// <summary>
+        /// 現在のレベルのハイスコア表です。
+        /// </summary>
+        long[] ScoreTable
+        {
+            get { return config.Level == 0 ? config.HScore : config.HScoreH; }
+        }
+
+        /// <summary>
+        /// スコアを高い順の表の該当位置に入れ、最下位を押し出します。
+        /// </summary>
+        internal void AddScore(long score)
+        {
+            long[] table = ScoreTable;
+            for (int i = 0; i < table.Length; i++)
+                if (score > table[i])
+                {
+                    long lower = table[i];
+                    table[i] = score;
+                    score = lower;
+                }
+            if (config.SavePlayData)
+                for (int i = 0; i < table.Length; i++)
+                    ini.IniWriteValue(config.Level == 0 ? "HScore" : "HScoreH", i.ToString(), table[i].ToString());
         }
 
         /// <summary>
@@ -242,6 +272,14 @@ namespace 地雷探知ゲーム
             config.Level = 1;
             ApplyConfig();
             NewGame();
+        }
+
+        private void ハイスコアToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string text = "";
+            for (int i = 0; i < ScoreTable.Length; i++)
+                text += (i + 1) + "位　" + ScoreTable[i] + "\n";
+            MessageBox.Show(text, "ハイスコア");
         }
 
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)

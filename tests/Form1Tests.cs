@@ -72,6 +72,27 @@ namespace 地雷探知ゲーム.Tests
         }
     
         [Fact]
+        public void AWonGameEntersTheLevelsHighScoresAndConfigIniOnlyWhenSavePlayDataIsOn()
+        {
+            Form1 form = NewBoard();
+            IniFile ini = new IniFile("./config.ini");
+            form.OpenCell(0, 0);
+            form.OpenCell(8, 8);
+            long score = form.config.HScore[0];
+            Assert.EndsWith(" " + score + "点", form.Text);
+            for (long s = 1; s <= 10; s++)
+                form.AddScore(s);
+            Assert.Equal(new long[] { score, 10, 9, 8, 7, 6, 5, 4, 3, 2 }, form.config.HScore);
+            Assert.Equal(score.ToString(), ini.IniReadValue("HScore", "0"));
+            Assert.Equal("2", ini.IniReadValue("HScore", "9"));
+            form.config.Level = 1;
+            form.config.SavePlayData = false;
+            form.AddScore(7);
+            Assert.Equal(7, form.config.HScoreH[0]);
+            Assert.Equal("", ini.IniReadValue("HScoreH", "0"));
+        }
+
+        [Fact]
         public void EverySoundTheGamePlaysIsInTheResources()
         {
             foreach (PropertyInfo sound in typeof(Resources).GetProperties(BindingFlags.NonPublic | BindingFlags.Static))
