@@ -99,7 +99,7 @@ namespace 地雷探知ゲーム
         }
 
         /// <summary>
-        /// Config の内容をメニューのチェックに映します。
+        /// Config の内容をメニューのチェックと AI のタイマーに映します。
         /// </summary>
         void ApplyConfig()
         {
@@ -110,6 +110,11 @@ namespace 地雷探知ゲーム
             表示効果ToolStripMenuItem.Checked = config.DEffect;
             自動保存ToolStripMenuItem.Checked = config.SaveAuto;
             プレイデータ保存ToolStripMenuItem.Checked = config.SavePlayData;
+            foreach (ToolStripMenuItem item in AIレベルToolStripMenuItem.DropDownItems)
+                item.Checked = AIレベルToolStripMenuItem.DropDownItems.IndexOf(item) == config.AILevel;
+            foreach (ToolStripMenuItem item in ゲーム速度ToolStripMenuItem.DropDownItems)
+                item.Checked = ゲーム速度ToolStripMenuItem.DropDownItems.IndexOf(item) + 1 == config.GameSpeed;
+            timer1.Interval = 1000 / config.GameSpeed;
             pictureBox1.Invalidate();
         }
 
@@ -222,6 +227,37 @@ namespace 地雷探知ゲーム
             pictureBox1.Invalidate();
         }
 
+        /// <summary>
+        /// AI の手番です。数字の出ているマスから確実に言える手を一つだけ打ちます。
+        /// レベル 1 以上: 周りの旗の数が数字と同じなら、旗のない閉じたマスを開きます。
+        /// レベル 2: 周りの閉じたマスの数が数字と同じなら、そのマスに旗を立てます。
+        /// </summary>
+        internal void timer1_Tick(object sender, EventArgs e)
+        {
+            if (state != 0 || config.AILevel == 0)
+                return;
+            for (int x = 0; x < cols; x++)
+                for (int y = 0; y < rows; y++)
+                {
+                    int n = open[x, y] ? MinesAround(x, y) : 0;
+                    Point[] free = Around(x, y).Where(p => !open[p.X, p.Y] && !flag[p.X, p.Y]).ToArray();
+                    if (n == 0 || free.Length == 0)
+                        continue;
+                    if (Around(x, y).Count(p => flag[p.X, p.Y]) == n)
+                    {
+                        PlayVoice(20, 36);
+                        OpenCell(free[0].X, free[0].Y);
+                        return;
+                    }
+                    if (config.AILevel >= 2 && Around(x, y).Count(p => !open[p.X, p.Y]) == n)
+                    {
+                        PlayVoice(20, 36);
+                        ToggleFlag(free[0].X, free[0].Y);
+                        return;
+                    }
+                }
+        }
+
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
             int x = e.X / CellSize, y = e.Y / CellSize;
@@ -295,6 +331,18 @@ namespace 地雷探知ゲーム
             config.SaveAuto = 自動保存ToolStripMenuItem.Checked;
             config.SavePlayData = プレイデータ保存ToolStripMenuItem.Checked;
             pictureBox1.Invalidate();
+        }
+
+        private void AIレベル項目_Click(object sender, EventArgs e)
+        {
+            config.AILevel = AIレベルToolStripMenuItem.DropDownItems.IndexOf((ToolStripItem)sender);
+            ApplyConfig();
+        }
+
+        private void ゲーム速度項目_Click(object sender, EventArgs e)
+        {
+            config.GameSpeed = ゲーム速度ToolStripMenuItem.DropDownItems.IndexOf((ToolStripItem)sender) + 1;
+            ApplyConfig();
         }
 
         private void 設定を保存ToolStripMenuItem_Click(object sender, EventArgs e)

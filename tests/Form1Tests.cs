@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -90,6 +91,42 @@ namespace 地雷探知ゲーム.Tests
             form.AddScore(7);
             Assert.Equal(7, form.config.HScoreH[0]);
             Assert.Equal("", ini.IniReadValue("HScoreH", "0"));
+        }
+
+        /// <summary>
+        /// A 9×9 board with its one mine at (0, 0) and the given cells open.
+        /// </summary>
+        static Form1 NewCorner(params int[] opened)
+        {
+            Form1 form = new Form1();
+            form.mine = new bool[9, 9];
+            form.mine[0, 0] = true;
+            for (int i = 0; i < opened.Length; i += 2)
+                form.open[opened[i], opened[i + 1]] = true;
+            return form;
+        }
+
+        [Fact]
+        public void TheAIMakesOnlyTheMovesItCanProveAtItsLevel()
+        {
+            Form1 form = NewCorner(1, 1);
+            form.ToggleFlag(0, 0);
+            form.timer1_Tick(null, null);
+            Assert.Equal(1, form.open.Cast<bool>().Count(o => o));
+            Item(form, "ai1").PerformClick();
+            form.timer1_Tick(null, null);
+            Assert.True(form.open[0, 1]);
+            Assert.Equal(2, form.open.Cast<bool>().Count(o => o));
+
+            form = NewCorner(0, 1, 0, 2, 1, 0, 1, 1, 1, 2, 2, 0, 2, 1, 2, 2);
+            Item(form, "ai1").PerformClick();
+            form.timer1_Tick(null, null);
+            Assert.False(form.flag[0, 0]);
+            Item(form, "ai2").PerformClick();
+            Item(form, "speed3").PerformClick();
+            form.timer1_Tick(null, null);
+            Assert.True(form.flag[0, 0]);
+            Assert.Equal(3, form.config.GameSpeed);
         }
 
         [Fact]
