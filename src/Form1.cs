@@ -201,9 +201,10 @@ namespace 地雷探知ゲーム
                     table[i] = score;
                     score = lower;
                 }
+            string section = config.Level == 0 ? "HScore" : "HScoreH";
             if (config.SavePlayData)
                 for (int i = 0; i < table.Length; i++)
-                    ini.IniWriteValue(config.Level == 0 ? "HScore" : "HScoreH", i.ToString(), table[i].ToString());
+                    ini.IniWriteValue(section, i.ToString(), table[i].ToString());
         }
 
         /// <summary>
@@ -239,7 +240,9 @@ namespace 地雷探知ゲーム
             for (int x = 0; x < cols; x++)
                 for (int y = 0; y < rows; y++)
                 {
-                    int n = open[x, y] ? MinesAround(x, y) : 0;
+                    if (!open[x, y])
+                        continue;
+                    int n = MinesAround(x, y);
                     Point[] free = Around(x, y).Where(p => !open[p.X, p.Y] && !flag[p.X, p.Y]).ToArray();
                     if (n == 0 || free.Length == 0)
                         continue;
