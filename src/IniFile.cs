@@ -31,7 +31,7 @@ namespace 地雷探知ゲーム
             StringBuilder temp = new StringBuilder(255);
             // A missing file, section or key returns the empty default. Values longer than 254
             // characters are cut off.
-            int i = GetPrivateProfileString(Section, Key, "", temp,255,this.path);
+            GetPrivateProfileString(Section, Key, "", temp,255,this.path);
             return temp.ToString();
         }
     }
